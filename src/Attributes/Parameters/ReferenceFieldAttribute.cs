@@ -1,0 +1,9 @@
+namespace Dravotra.WooStokCarLoss.Core.Attributes.Parameters
+{
+    /// <summary>
+    /// Marker attribute; it carries no data.
+    /// </summary>
+    public class ReferenceFieldAttribute : Attribute
+    {
+    }
+}

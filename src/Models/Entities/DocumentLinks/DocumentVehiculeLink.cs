@@ -1,0 +1,11 @@
+using System.ComponentModel.DataAnnotations.Schema;
+using System.Text.Json.Serialization;
+
+namespace Dravotra.WooStokCarLoss.Core.Models.Entities.DocumentLinks;
+
+/// <summary>
+/// Join between a document and a Vehicule; no extra columns.
+/// </summary>
+public class DocumentVehiculeLink : AbstractDocumentElementLink<Vehicule>
+{
+}

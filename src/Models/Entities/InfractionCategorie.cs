@@ -1,0 +1,6 @@
+namespace Dravotra.WooStokCarLoss.Core.Models.Entities
+{
+    public partial class InfractionCategorie : AbstractDataObject
+    {
+    }
+}
