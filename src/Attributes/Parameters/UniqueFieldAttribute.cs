@@ -9,9 +9,9 @@ namespace Dravotra.WooStokCarLoss.Core.Attributes.Parameters
         /// <summary>
         /// Uniqueness is checked among properties sharing the same group number; default group 0.
         /// </summary>
-        public UniqueFieldAttribute(int group = 0)
+        public UniqueFieldAttribute(int order = 0)
         {
-            Group = group;
+            Group = order;
         }
 
         public int Group { get; set; }

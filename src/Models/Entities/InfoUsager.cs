@@ -53,12 +53,11 @@ namespace Dravotra.WooStokCarLoss.Core.Models.Entities
         }
 
         /// <summary>
-        /// Service is inserted through its string conversion, so it is empty when not loaded or not
-        /// set.
+        /// The service's name ends the text; it is empty when the service is not loaded or not set.
         /// </summary>
         public string GetInfo()
         {
-            return $"{Nom} {Prenom} {Service}";
+            return $"{Nom} {Prenom} {Service?.Name}";
         }
 
         [JsonIgnore]

@@ -148,13 +148,9 @@ namespace Dravotra.WooStokCarLoss.Core.Models.Entities
         [JsonIgnore]
         public virtual List<LogParcAuto> LogParcAutos { get; set; } = new();
 
-        /// <summary>
-        /// This is the only collection here with no initializer, so it can be null, and
-        /// HavePostItText would then throw.
-        /// </summary>
         [JsonIgnore]
         [ForeignKey("OwnerId")]
-        public virtual List<PostIt> PostIts { get; set; }
+        public virtual List<PostIt> PostIts { get; set; } = new();
 
         /// <summary>
         /// A vehicle counts as removable only while every action on it is one of the five creation
