@@ -56,6 +56,12 @@ public class VehiculeTests
         Assert.Equal(attendu, vehicule.HeureNacelleDepasse());
     }
 
+    [Fact]
+    public void HavePostItText_NouveauVehicule_False()
+    {
+        Assert.False(new Vehicule().HavePostItText());
+    }
+
     [Theory]
     [InlineData(true, true, false, "À réviser")]
     [InlineData(false, false, false, "À réviser")]
@@ -63,8 +69,6 @@ public class VehiculeTests
     [InlineData(false, true, false, "  ")]
     public void HavePostItText_SeulementLesPostItsActifsAvecTexte(bool attendu, bool enabled, bool deleted, string commentaire)
     {
-        Assert.False(new Vehicule().HavePostItText());
-
         var vehicule = new Vehicule { PostIts = [new PostIt { Enabled = enabled, Deleted = deleted, Commentaire = commentaire }] };
 
         Assert.Equal(attendu, vehicule.HavePostItText());
