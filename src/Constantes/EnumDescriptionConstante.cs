@@ -18,11 +18,11 @@ public static class EnumDescriptionConstante
     {
         get
         {
-            // The null check and fill are not synchronised, so concurrent first calls may each
-            // build a map; the content is the same either way.
+            // The map is filled before it is published, so concurrent first calls may each build
+            // one, but none reads a partly filled map; the content is the same either way.
             if (_statutEquipementDescriptions == null)
             {
-                _statutEquipementDescriptions = [];
+                Dictionary<StatutEquipement, string> descriptions = [];
 
                 // Enum.GetValues lists every declared member, so adding a new enum value needs no
                 // change here.
@@ -30,8 +30,10 @@ public static class EnumDescriptionConstante
                 {
                     // The indexer, not Add, is used, so aliased enum values with the same number
                     // overwrite instead of throwing.
-                    _statutEquipementDescriptions[state] = state.GetDescription();
+                    descriptions[state] = state.GetDescription();
                 }
+
+                _statutEquipementDescriptions = descriptions;
             }
 
             return _statutEquipementDescriptions;
@@ -44,12 +46,14 @@ public static class EnumDescriptionConstante
         {
             if (_statutVehiculeDescription == null)
             {
-                _statutVehiculeDescription = [];
+                Dictionary<StatutVehicule, string> descriptions = [];
 
                 foreach (var state in (StatutVehicule[])Enum.GetValues(typeof(StatutVehicule)))
                 {
-                    _statutVehiculeDescription[state] = state.GetDescription();
+                    descriptions[state] = state.GetDescription();
                 }
+
+                _statutVehiculeDescription = descriptions;
             }
 
             return _statutVehiculeDescription;
@@ -62,12 +66,14 @@ public static class EnumDescriptionConstante
         {
             if (_typeAlerteDescription == null)
             {
-                _typeAlerteDescription = [];
+                Dictionary<TypeAlerte, string> descriptions = [];
 
                 foreach (var state in (TypeAlerte[])Enum.GetValues(typeof(TypeAlerte)))
                 {
-                    _typeAlerteDescription[state] = state.GetDescription();
+                    descriptions[state] = state.GetDescription();
                 }
+
+                _typeAlerteDescription = descriptions;
             }
 
             return _typeAlerteDescription;

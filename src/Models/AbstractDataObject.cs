@@ -60,6 +60,12 @@ public abstract class AbstractDataObject : Entity
 
         foreach (var propertyInfo in propertyInfos)
         {
+            // A property declared only on the other, derived type does not exist here: not equal.
+            if (!propertyInfo.DeclaringType!.IsInstanceOfType(this))
+            {
+                return false;
+            }
+
             var otherValue = propertyInfo.GetValue(obj);
             var theValue = propertyInfo.GetValue(this);
 

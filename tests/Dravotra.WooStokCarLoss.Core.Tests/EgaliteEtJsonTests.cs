@@ -1,6 +1,7 @@
 using System.Text.Json;
 using Dravotra.WooStokCarLoss.Core.Models;
 using Dravotra.WooStokCarLoss.Core.Models.Entities;
+using Dravotra.WooStokCarLoss.Core.Models.Entities.Fiches;
 using Dravotra.WooStokCarLoss.Core.Models.Enums;
 
 namespace Dravotra.WooStokCarLoss.Core.Tests;
@@ -31,6 +32,7 @@ public class EgaliteEtJsonTests
         Assert.False(service.Equals(null));
         Assert.False(service.Equals("Bureau d'Etude"));
         Assert.False(service.Equals(Entite<Poste>("Bureau d'Etude")));
+        Assert.False(Entite<FicheSaisie>("f").Equals(Entite<FicheEtatDesLieux>("f")));
     }
 
     [Fact]
