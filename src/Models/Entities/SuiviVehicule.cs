@@ -79,20 +79,20 @@ public class SuiviVehicule : AbstractDataObject
     /// <summary>
     /// Backing field for KuanticUpdate; null means no geolocation update recorded.
     /// </summary>
-    private DateTime? _duanticUpdate;
+    private DateTime? _kuanticUpdate;
     public DateTime? KuanticUpdate
     {
         get
         {
-            if(_duanticUpdate.HasValue)
+            if(_kuanticUpdate.HasValue)
             {
-                return DateTime.SpecifyKind(_duanticUpdate.Value, DateTimeKind.Utc);
+                return DateTime.SpecifyKind(_kuanticUpdate.Value, DateTimeKind.Utc);
             }
             return null;
         }
         set
         {
-            _duanticUpdate = value.HasValue ? DateTime.SpecifyKind(value.Value, DateTimeKind.Utc) : null;
+            _kuanticUpdate = value.HasValue ? DateTime.SpecifyKind(value.Value, DateTimeKind.Utc) : null;
         }
     }
 

@@ -78,18 +78,14 @@ namespace Dravotra.WooStokCarLoss.Core.Models.Entities
 
         public bool Geolocalisation { get; set; }
 
-        /// <summary>
-        /// This field backs KuanticUpdate even though its name differs; renaming either one must
-        /// keep them paired.
-        /// </summary>
-        private DateTime? _duanticUpdate;
+        private DateTime? _kuanticUpdate;
 
         public string KuanticId { get; set; }
         
         public DateTime? KuanticUpdate
         {
-            get => _duanticUpdate.HasValue ? DateTime.SpecifyKind(_duanticUpdate.Value, DateTimeKind.Utc) : null;
-            set => _duanticUpdate = value.HasValue ? DateTime.SpecifyKind(value.Value, DateTimeKind.Utc) : null;
+            get => _kuanticUpdate.HasValue ? DateTime.SpecifyKind(_kuanticUpdate.Value, DateTimeKind.Utc) : null;
+            set => _kuanticUpdate = value.HasValue ? DateTime.SpecifyKind(value.Value, DateTimeKind.Utc) : null;
         }
 
         public string CatalogueVehiculeId { get; set; }
