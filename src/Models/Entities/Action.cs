@@ -87,6 +87,6 @@ public class Action : AbstractDataObject, IHasDocumentLink
             return false;
         }
             
-        return ((InfoAction)InfoAction).HasFlag(Enums.InfoAction.RestitutionAutomatique);
+        return InfoAction.Value.HasFlag(Enums.InfoAction.RestitutionAutomatique);
     }
 }

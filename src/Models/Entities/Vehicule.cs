@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Linq;
 using System.Text.Json.Serialization;
+using Dravotra.WooStokCarLoss.Core.Constantes;
 using Dravotra.WooStokCarLoss.Core.Models.Entities.DocumentLinks;
 using Dravotra.WooStokCarLoss.Core.Models.Entities.Fiches;
 using Dravotra.WooStokCarLoss.Core.Models.Entities.Logs;
@@ -216,7 +217,7 @@ namespace Dravotra.WooStokCarLoss.Core.Models.Entities
                     var lastHeure = lastSuivi?.NombreHeure ?? 0;
                     // Example: with 1000 hours at the last service and a renewal interval of 500,
                     // the threshold is 1000 + 450 = 1450 hours.
-                    double? estimHeureML = (double?)this.HeurePeriodiqueNacelle + this.CatalogueVehicule.ModeleControlePeriodique.RenouvellementData * 0.9;
+                    double? estimHeureML = this.HeurePeriodiqueNacelle + this.CatalogueVehicule.ModeleControlePeriodique.RenouvellementData * ParcAutoConstante.RatioHeureDepasse;
                     if((estimHeureML ?? 0) < lastHeure && estimHeureML is not null)
                     {
                         return true;
