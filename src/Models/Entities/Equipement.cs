@@ -182,10 +182,9 @@ namespace Dravotra.WooStokCarLoss.Core.Models.Entities
 
         public string GetInfo()
         {
-            string info = "";
             // Every part is null-tolerant, so a missing catalogue, category or family leaves an
             // empty slot between the commas instead of throwing.
-            info = $"{CatalogueEquipement?.Categorie?.Famille?.Name}, " +
+            string info = $"{CatalogueEquipement?.Categorie?.Famille?.Name}, " +
                    $"{CatalogueEquipement?.Categorie?.Name}, " +
                    $"{CatalogueEquipement?.Designation}, " +
                    $"{CatalogueEquipement?.Marque}, " +
