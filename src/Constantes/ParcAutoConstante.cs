@@ -20,15 +20,15 @@ public static class ParcAutoConstante
     public const int NbKmForHour = 50;
 
     /// <summary>
-    /// Periodicité pour le premier contrination technique
+    /// Periodicité pour le premier contrôle technique
     /// </summary>
     public const int PeriodicitePremierControleTechnique = 4;
     /// <summary>
-    /// Périodicité pour les contrinationsx technique suivant
+    /// Périodicité pour les contrôles technique suivant
     /// </summary>
     public const int PeriodiciteControleTechnique = 2;
     /// <summary>
-    /// Périodicité pour le premier contrination anti pollution
+    /// Périodicité pour le premier contrôle anti pollution
     /// </summary>
     public const int PeriodicitePremierControleAntiPollu = 5;
     /// <summary>
