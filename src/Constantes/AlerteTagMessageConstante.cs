@@ -12,8 +12,8 @@ namespace Dravotra.WooStokCarLoss.Core.Constantes
         public static TagMessageConstante ListEquipements = new TagMessageConstante
         {
             Key = "#listequipements",
-            Info = $"{"Affiche : La famille, la catégorie, la désignation, la marque, la désignation complémentaire, le numéro de série, le numéro de patrimoine ou le loueur de l'équipement."}\n" +
-                   $"{"Exemple de ligne: - EPI, Harnais, Volt, PETZL, Taille 1 n° 16F36587452."}",
+            Info = "Affiche : La famille, la catégorie, la désignation, la marque, la désignation complémentaire, le numéro de série, le numéro de patrimoine ou le loueur de l'équipement.\n" +
+                   "Exemple de ligne: - EPI, Harnais, Volt, PETZL, Taille 1 n° 16F36587452.",
         };
 
         /// <summary>
@@ -23,8 +23,8 @@ namespace Dravotra.WooStokCarLoss.Core.Constantes
         public static TagMessageConstante ListEquipementInfoAffectes = new TagMessageConstante
         {
             Key = "#listequipements",
-            Info = $"{"Affiche : La famille, la catégorie, la désignation, la marque, la désignation complémentaire, le numéro de série, le numéro de patrimoine ou le loueur de l'équipement, suivi de l'usager actuellement affecté."}\n" +
-                   $"{"Exemple de ligne: - EPI, Harnais, Volt, PETZL, Taille 1 n° 16F36587452 - Actuellement affecté à Jean Dupont."}"
+            Info = "Affiche : La famille, la catégorie, la désignation, la marque, la désignation complémentaire, le numéro de série, le numéro de patrimoine ou le loueur de l'équipement, suivi de l'usager actuellement affecté.\n" +
+                   "Exemple de ligne: - EPI, Harnais, Volt, PETZL, Taille 1 n° 16F36587452 - Actuellement affecté à Jean Dupont."
         };
 
         /// <summary>
@@ -34,15 +34,15 @@ namespace Dravotra.WooStokCarLoss.Core.Constantes
         public static TagMessageConstante ListRetourLoueurEquipement = new TagMessageConstante
         {
             Key = "#listequipementretourloueur",
-            Info = $"{"Affiche : La famille, la catégorie, la désignation, la marque, le numéro de série et la date de mise en restitution de l'équipement."}\n" + 
-                   $"{"Exemple de ligne: - EPI, Harnais, Volt, PETZL, n° 16F36587452 disponible à partir du 01/01/2022"}",
+            Info = "Affiche : La famille, la catégorie, la désignation, la marque, le numéro de série et la date de mise en restitution de l'équipement.\n" + 
+                   "Exemple de ligne: - EPI, Harnais, Volt, PETZL, n° 16F36587452 disponible à partir du 01/01/2022",
         };
 
         public static TagMessageConstante ListReservationEquipement = new TagMessageConstante
         {
             Key = "#listreservationequipement",
-            Info = $"{"Affiche : La famille, la catégorie, la désignation, la marque, la désignation complémentaire, le numéro de série, le numéro de patrimoine ou le loueur de l'équipement, l'usager concerné, la date de début, la date de fin et le demandeur de la réservation."}\n" +
-                   $"{"Exemple de ligne: - EPI, Harnais, Volt, PETZL, Taille 1, n° 16F36587452 réservé pour Jean Dupont du 01/01/2022 au 05/01/2022 par Paul Martin."}",
+            Info = "Affiche : La famille, la catégorie, la désignation, la marque, la désignation complémentaire, le numéro de série, le numéro de patrimoine ou le loueur de l'équipement, l'usager concerné, la date de début, la date de fin et le demandeur de la réservation.\n" +
+                   "Exemple de ligne: - EPI, Harnais, Volt, PETZL, Taille 1, n° 16F36587452 réservé pour Jean Dupont du 01/01/2022 au 05/01/2022 par Paul Martin.",
         };
 
         /// <summary>
@@ -52,8 +52,8 @@ namespace Dravotra.WooStokCarLoss.Core.Constantes
         public static TagMessageConstante ListVehicules = new TagMessageConstante
         {
             Key = "#listvehicules",
-            Info = $"{"Affiche : La catégorie, le modèle, la marque,le numéro Calrivik ou le loueur et l'immatriculation du véhicule."}\n" +
-                   $"{"Exemple de ligne: - VP4P, RENAULT, CLIO, W99999, AA-111-AA"}",
+            Info = "Affiche : La catégorie, le modèle, la marque,le numéro Calrivik ou le loueur et l'immatriculation du véhicule.\n" +
+                   "Exemple de ligne: - VP4P, RENAULT, CLIO, W99999, AA-111-AA",
         };
 
         /// <summary>
@@ -63,29 +63,29 @@ namespace Dravotra.WooStokCarLoss.Core.Constantes
         public static TagMessageConstante ListUsagers = new TagMessageConstante
         {
             Key = "#listchauffeurs",
-            Info = $"{"Affiche : Le nom, le prénom et le service de l'usager. "}\n" +
-                   $"{"Exemple de ligne: - Dupont Jean Bureau d'Etude"}"
+            Info = "Affiche : Le nom, le prénom et le service de l'usager. \n" +
+                   "Exemple de ligne: - Dupont Jean Bureau d'Etude"
         };
 
         public static TagMessageConstante ListRetourLoueurVehicule = new TagMessageConstante
         {
             Key = "#listvehiculeretourloueur",
-            Info = $"{"Affiche : L'immatriculation et la date de mise en restitution du véhicule."}\n" +
-                   $"{"Exemple de ligne: - AA-111-AA disponible à partir du 01/01/2022"}"
+            Info = "Affiche : L'immatriculation et la date de mise en restitution du véhicule.\n" +
+                   "Exemple de ligne: - AA-111-AA disponible à partir du 01/01/2022"
         };
 
         public static TagMessageConstante ListReservationVehicule = new TagMessageConstante
         {
             Key = "#listreservationvehicule",
-            Info = $"{"Affiche : La catégorie, le modèle, la marque, le numéro Calrivik ou le loueur, l'immatriculation du véhicule, l'usager concerné, la date de début, la date de fin et le demandeur de la réservation."}\n" +
-                   $"{"Exemple de ligne: - VP4P, RENAULT, CLIO, W99999, AA-111-AA réservé pour Jean Dupont du 01/01/2022 au 05/01/2022 par Paul Martin."}"
+            Info = "Affiche : La catégorie, le modèle, la marque, le numéro Calrivik ou le loueur, l'immatriculation du véhicule, l'usager concerné, la date de début, la date de fin et le demandeur de la réservation.\n" +
+                   "Exemple de ligne: - VP4P, RENAULT, CLIO, W99999, AA-111-AA réservé pour Jean Dupont du 01/01/2022 au 05/01/2022 par Paul Martin."
         };
 
         public static TagMessageConstante ListAffectationVehicule = new TagMessageConstante
         {
             Key = "#listvehiculeaffectation",
-            Info = $"{"Affiche : La catégorie, le modèle, la marque, le numéro Calrivik ou le loueur, l'immatriculation et le chauffeur du véhicule affecté. "}\n" +
-                   $"{"Exemple de ligne: - VP4P, RENAULT, CLIO, W99999, AA-111-AA affecté à Jean Dupont."}",
+            Info = "Affiche : La catégorie, le modèle, la marque, le numéro Calrivik ou le loueur, l'immatriculation et le chauffeur du véhicule affecté. \n" +
+                   "Exemple de ligne: - VP4P, RENAULT, CLIO, W99999, AA-111-AA affecté à Jean Dupont.",
         };
 
         /// <summary>
@@ -95,8 +95,8 @@ namespace Dravotra.WooStokCarLoss.Core.Constantes
         public static TagMessageConstante ListRetourReparationVehicule = new TagMessageConstante
         {
             Key = "#listvehiculeretourreparation",
-            Info = $"{"Affiche : La catégorie, le modèle, la marque, le numéro Calrivik ou le loueur, l'immatriculation et le chauffeur du véhicule qui a déjà un véhicule affecté."}\n" +
-                   $"{"Exemple de ligne: - VP4P, RENAULT, CLIO, W99999, AA-111-AA affecté à Jean Dupont."}",
+            Info = "Affiche : La catégorie, le modèle, la marque, le numéro Calrivik ou le loueur, l'immatriculation et le chauffeur du véhicule qui a déjà un véhicule affecté.\n" +
+                   "Exemple de ligne: - VP4P, RENAULT, CLIO, W99999, AA-111-AA affecté à Jean Dupont.",
         };
     }
 
